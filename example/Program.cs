@@ -71,17 +71,16 @@ namespace Ilbo.Screens.Example
                 "SetDataItem_Start", Void(() => callOut.SetDataItem_Start(ref sLinkID, ref sItem, ref nInstance, ref sValue, ref items)), "SetDataItem", Void(() => ilbo.SetDataItem(sLinkID, sItem, nInstance, sValue)),
                 "SetDataItem_End", Void(() => callOut.SetDataItem_End(ref sLinkID, ref sItem, ref nInstance, ref sValue, ref items)), "GetControl", ilbo.GetControl("btnSave"), "GetVariable", ilbo.GetVariable("user"));
             Print(sName, "pre-processing", "PreProcess1", ilbo.PreProcess1(), "PreProcess2", ilbo.PreProcess2(), "PreProcess3", ilbo.PreProcess3());
-            List<object> task = new List<object>();
-            task.AddRange(new object[] { "PerformTask_Start", callOut.PerformTask_Start("btnSave", "Click", "", out sTargetURL, ref items), "target URL", sTargetURL });
-            task.AddRange(new object[] { "PerformTask_After_Context", callOut.PerformTask_After_Context("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker), "target URL", sTargetURL });
-            task.AddRange(new object[] { "PerformTask_Before_ExecuteService", callOut.PerformTask_Before_ExecuteService("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker), "target URL", sTargetURL });
-            task.AddRange(new object[] { "ExecuteService_Start", callOut.ExecuteService_Start(ref sService), "ExecuteService_End", callOut.ExecuteService_End(ref sService) });
-            task.AddRange(new object[] { "PerformTask_After_ExecuteService", callOut.PerformTask_After_ExecuteService("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult), "target URL", sTargetURL });
-            task.AddRange(new object[] { "PerformTask_End", callOut.PerformTask_End("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult), "target URL", sTargetURL });
-            task.AddRange(new object[] { "PerformTask", ilbo.PerformTask("btnSave", "Click", "", out sTargetURL), "target URL", sTargetURL });
-            task.AddRange(new object[] { "BeginPerformTask_Start", callOut.BeginPerformTask_Start(null, new VWRequestState(), ref items) });
-            task.AddRange(new object[] { "EndPerformTask_End", callOut.EndPerformTask_End(null, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult) });
-            Print(sName, "task", task.ToArray());
+            // Arguments are evaluated left to right, so each "target URL" shows the out value of the hook before it.
+            Print(sName, "task", "PerformTask_Start", callOut.PerformTask_Start("btnSave", "Click", "", out sTargetURL, ref items), "target URL", sTargetURL,
+                "PerformTask_After_Context", callOut.PerformTask_After_Context("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker), "target URL", sTargetURL,
+                "PerformTask_Before_ExecuteService", callOut.PerformTask_Before_ExecuteService("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker), "target URL", sTargetURL,
+                "ExecuteService_Start", callOut.ExecuteService_Start(ref sService), "ExecuteService_End", callOut.ExecuteService_End(ref sService),
+                "PerformTask_After_ExecuteService", callOut.PerformTask_After_ExecuteService("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult), "target URL", sTargetURL,
+                "PerformTask_End", callOut.PerformTask_End("btnSave", "Click", "", out sTargetURL, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult), "target URL", sTargetURL,
+                "PerformTask", ilbo.PerformTask("btnSave", "Click", "", out sTargetURL), "target URL", sTargetURL,
+                "BeginPerformTask_Start", callOut.BeginPerformTask_Start(null, new VWRequestState(), ref items),
+                "EndPerformTask_End", callOut.EndPerformTask_End(null, ref items, ref context, ref manager, ref message, ref launcher, ref broker, ref bServiceResult));
             Print(sName, "screen data", "UpdateScreenData", Void(() => ilbo.UpdateScreenData(sTab, doc.DocumentElement)), "GetScreenData", Void(() => ilbo.GetScreenData(sTab, doc.DocumentElement)),
                 "GetTaskData", Void(() => ilbo.GetTaskData(sTab, "save", doc.DocumentElement)), "ResetControls", Void(ilbo.ResetControls));
             Print(sName, "display URL and context", "GetDisplayURL_Start", callOut.GetDisplayURL_Start(ref sTab), "GetDisplayURL", ilbo.GetDisplayURL(sTab),
