@@ -36,10 +36,7 @@ namespace Ilbo.Screens
 			try{
 				// An empty string is the default value returned for any link, data item and
 				// instance.
-				string result = "";
-
-				
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -601,9 +598,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
 		{ 
 			try{
-				string result = "";
-
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -613,9 +608,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 		{ 
 			try{
-				string result = "";
-
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -625,9 +618,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
 		{ 
 			try{
-				string result = "";
-
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -637,9 +628,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 		{ 
 			try{
-				string result = "";
-
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -649,8 +638,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
 		{ 
 			try{
-				string result = "";
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 
@@ -660,8 +648,7 @@ namespace Ilbo.Screens
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
 		{ 
 			try{
-				string result = "";
-			   return result;
+			   return "";
 			   }
 			   catch(Exception exp)
 			{FillMessageObject("mpvwswpreladl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005" , exp.Message); 

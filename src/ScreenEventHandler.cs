@@ -25,8 +25,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -47,8 +46,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -88,8 +86,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IGlobalVariable igVariable = null;
-                return igVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -125,8 +122,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -214,8 +210,7 @@ namespace Ilbo.Screens
 
             try
             {
-                string displayURL = "";
-                return displayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -246,8 +241,7 @@ namespace Ilbo.Screens
             {
                 // The value is true whatever sContextName holds, including null or an unknown
                 // name.
-                object sReturnValue = true;
-                return sReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -594,8 +588,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -607,8 +600,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -620,8 +612,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -633,8 +624,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -646,8 +636,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -659,8 +648,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -675,8 +663,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -688,8 +675,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -701,8 +687,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -714,8 +699,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -727,8 +711,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -740,8 +723,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -756,8 +738,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -769,8 +750,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -782,8 +762,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -795,8 +774,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -808,8 +786,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -821,8 +798,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -907,8 +883,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IGlobalVariable igVariable = null;
-                return igVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -920,8 +895,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                IGlobalVariable igVariable = null;
-                return igVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1473,8 +1447,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1486,8 +1459,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1499,8 +1471,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1512,8 +1483,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1525,8 +1495,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1538,8 +1507,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                object sReturnValue = null;
-                return sReturnValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1723,8 +1691,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string displayURL = "";
-                return displayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1736,8 +1703,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string displayURL = "";
-                return displayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1749,8 +1715,7 @@ namespace Ilbo.Screens
         {
             try
             {
-                string displayURL = "";
-                return displayURL;
+                return "";
             }
             catch (Exception ex1)
             {
