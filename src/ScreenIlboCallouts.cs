@@ -31,9 +31,7 @@ namespace Ilbo.Screens
                 // String concatenation turns a null sControlID into an empty string. A null id and
                 // an empty id therefore produce the same text: ep_ui_prf : GetControl(sControlID =
                 // "").
-                string sError = "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 // Rethrows as a plain System.Exception with the same message and the original as
                 // InnerException. The original stack trace survives one level down. A caller
                 // catching a specific exception type no longer matches, because the outer type is
@@ -55,9 +53,7 @@ namespace Ilbo.Screens
             {  
                 // Example: sLinkID "L1", sDataItemName "qty" and nInstance 2 give ep_ui_prf :
                 // GetDataItem(sLinkID = "L1", sDataItemName = "qty", nInstance = 2).
-                string sError = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -73,9 +69,7 @@ namespace Ilbo.Screens
             {
                 // sValue goes into the message text unchanged, so the value being written appears
                 // in the user's session message list.
-                string sError = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -92,9 +86,7 @@ namespace Ilbo.Screens
                 // OuterXml is read while handling the failure. A null nodeScreenInfo makes this
                 // line throw a NullReferenceException, which leaves the catch before
                 // FillMessageObject runs and escapes without the wrapping below.
-                string sError = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -108,9 +100,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable +"\")";
-                string sErrID = "ILBO0008";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable +"\")", "ILBO0008", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -126,9 +116,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new System.Exception(exx.Message, exx);
 				 }
 		}
@@ -142,9 +130,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -158,9 +144,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {   
-                string sError = "ep_ui_prf : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
 		}
@@ -174,9 +158,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {   
-                string sError = "ep_ui_prf : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
 		}
@@ -190,9 +172,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {   
-                string sError = "ep_ui_prf : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
 		}
@@ -205,9 +185,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         
@@ -220,9 +198,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -234,9 +210,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                string sErrID = "ILBO0017";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new System.Exception(exx.Message, exx);    
             }
 		}
@@ -250,9 +224,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                string sErrID = "ILBO0018";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -266,9 +238,7 @@ namespace Ilbo.Screens
             {
                 // sContextValue is an object, so concatenation uses its ToString(). A null value
                 // contributes nothing, giving sContextValue = ) at the end.
-                string sError = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -284,9 +254,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 		}
@@ -408,9 +376,7 @@ namespace Ilbo.Screens
                 // All InitializeControls variants, including the error handlers, report the same
                 // text and ILBO0001. The entry does not show whether _Start, _End or _ErrHdlr
                 // failed.
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -423,9 +389,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -438,9 +402,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -453,9 +415,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -473,9 +433,7 @@ namespace Ilbo.Screens
                 // The catch variable is named exxx because exx is already a parameter of this
                 // handler. C# does not let a catch variable reuse a parameter name declared in an
                 // enclosing scope.
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -488,9 +446,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : InitializeControls()";
-                string sErrID = "ILBO0001";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : InitializeControls()", "ILBO0001", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -504,9 +460,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -519,9 +473,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -534,9 +486,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -549,9 +499,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -564,9 +512,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -579,9 +525,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : ResetControls()";
-                string sErrID = "ILBO0002";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : ResetControls()", "ILBO0002", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -594,9 +538,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -609,9 +551,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -626,9 +566,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -641,9 +579,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -656,9 +592,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -671,9 +605,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -686,9 +618,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -701,9 +631,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : AddViewInfo()";
-                string sErrID = "ILBO0003";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : AddViewInfo()", "ILBO0003", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -717,11 +645,9 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
                 // Every GetControl variant, in both overloads, reports under ILBO0004. A message
                 // in the session list names the family but not which variant or overload failed.
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -735,9 +661,7 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -751,9 +675,7 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -767,9 +689,7 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -783,9 +703,7 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -799,9 +717,7 @@ namespace Ilbo.Screens
 	       }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")";
-                string sErrID = "ILBO0004";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -816,9 +732,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -833,9 +747,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -850,9 +762,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -867,9 +777,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -884,9 +792,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -901,9 +807,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                string sErrID = "ILBO0005";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -918,9 +822,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -934,9 +836,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -950,9 +850,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -966,9 +864,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -982,9 +878,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -998,9 +892,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")";
-                string sErrID = "ILBO0006";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +"\")", "ILBO0006", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1013,9 +905,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1028,9 +918,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1043,9 +931,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1058,9 +944,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1073,9 +957,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1088,9 +970,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                string sErrID = "ILBO0007";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1105,9 +985,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetVariable(sVariable = \"" + sVariable +"\")";
-                string sErrID = "ILBO0008";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetVariable(sVariable = \"" + sVariable +"\")", "ILBO0008", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1122,9 +1000,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetVariable(sVariable = \"" + sVariable +"\")";
-                string sErrID = "ILBO0008";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetVariable(sVariable = \"" + sVariable +"\")", "ILBO0008", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1141,9 +1017,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 // The PerformTask hooks end a failure here by returning false instead of
                 // rethrowing. The exception goes no further, and only the session message records
                 // it.
@@ -1161,9 +1035,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1180,9 +1052,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1197,9 +1067,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
             }
         }
@@ -1214,9 +1082,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
             }
         }
@@ -1231,9 +1097,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1250,9 +1114,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1267,9 +1129,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1284,9 +1144,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1301,9 +1159,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1320,9 +1176,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1337,9 +1191,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                string sErrID = "ILBO0009";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1352,9 +1204,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1367,9 +1217,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1384,9 +1232,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1399,9 +1245,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1414,9 +1258,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1429,9 +1271,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1444,9 +1284,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1459,9 +1297,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
-                string sErrID = "ILBO0010";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")", "ILBO0010", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1476,9 +1312,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1493,9 +1327,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1510,9 +1342,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1527,9 +1357,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1544,9 +1372,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1561,9 +1387,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1578,9 +1402,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1595,9 +1417,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1612,9 +1432,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1629,9 +1447,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1646,9 +1462,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1663,9 +1477,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1680,9 +1492,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1697,9 +1507,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess2()";
-                string sErrID = "ILBO0012";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess2()", "ILBO0012", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1714,9 +1522,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1731,9 +1537,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1748,9 +1552,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1765,9 +1567,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess1()";
-                string sErrID = "ILBO0011";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1782,9 +1582,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1799,9 +1597,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);   
             }
         }
@@ -1816,9 +1612,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1833,9 +1627,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : PreProcess3()";
-                string sErrID = "ILBO0013";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : PreProcess3()", "ILBO0013", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);   
             }
         }
@@ -1851,9 +1643,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1868,9 +1658,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1885,9 +1673,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1902,9 +1688,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1919,9 +1703,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1936,9 +1718,7 @@ namespace Ilbo.Screens
 			}
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")";
-                string sErrID = "ILBO0014";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -1951,9 +1731,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1966,9 +1744,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1981,9 +1757,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1996,9 +1770,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2011,9 +1783,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -2026,9 +1796,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")";
-                string sErrID = "ILBO0015";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue+")", "ILBO0015", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -2041,9 +1809,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2056,9 +1822,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2071,9 +1835,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2086,9 +1848,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2101,9 +1861,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -2116,9 +1874,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                string sErrID = "ILBO0016";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -2133,9 +1889,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                string sErrID = "ILBO0017";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new System.Exception(exx.Message, exx);    
             }
         }
@@ -2148,9 +1902,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                string sErrID = "ILBO0017";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new System.Exception(exx.Message, exx);    
             }
         }
@@ -2163,9 +1915,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                string sErrID = "ILBO0017";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);    
             }
         }
@@ -2181,9 +1931,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                string sErrID = "ILBO0018";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2198,9 +1946,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                string sErrID = "ILBO0018";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2215,9 +1961,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                string sErrID = "ILBO0018";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
@@ -2235,9 +1979,7 @@ namespace Ilbo.Screens
             {
                 // Every ExecuteService variant reports under ILBO0019, with the service name
                 // quoted in the text.
-                string sError = "mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                string sErrID = "ILBO0019";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2252,9 +1994,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exx)
             {
-                string sError = "mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                string sErrID = "ILBO0019";
-                FillMessageObject(sError, sErrID, exx.Message);
+                FillMessageObject("mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2269,9 +2009,7 @@ namespace Ilbo.Screens
             }
             catch (Exception exxx)
             {
-                string sError = "mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                string sErrID = "ILBO0019";
-                FillMessageObject(sError, sErrID, exxx.Message);
+                FillMessageObject("mpvwswpmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exxx.Message);
                 throw new System.Exception(exxx.Message, exxx);
             }
         }
