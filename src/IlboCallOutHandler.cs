@@ -1667,13 +1667,13 @@ namespace Ilbo.Screens
             {
            // The session manager is looked up per call from the current request's session, so this
            // works only on a thread that has an HttpContext.
-           ISessionManager IS = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-            IMessage IM = IS.GetMessageObject();
+           ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+            IMessage IMsg = ISManager.GetMessageObject();
             // The arguments are passed in the order number, message, method, an empty string, then
             // the literal "5". Keep this order if the signature is reused.
-            IM.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception e){
+            catch (Exception){
 
             }
 		}
